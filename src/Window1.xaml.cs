@@ -19,6 +19,7 @@ namespace WpfApplication6
 
         public Window1()
         {
+            InitializeComponent();
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
